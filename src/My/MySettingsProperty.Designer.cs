@@ -1,0 +1,16 @@
+namespace KaraokeToolbox.My {
+    
+    
+    [global::Microsoft.VisualBasic.HideModuleNameAttribute()]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::Microsoft.VisualBasic.CompilerServices.StandardModuleAttribute()]
+    internal sealed class MySettingsProperty
+    {
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+        internal static global::KaraokeToolbox.My.MySettings Settings {
+            get {
+                return global::KaraokeToolbox.My.MySettings.Default;
+            }
+        }
+    }
+}
