@@ -25,7 +25,7 @@ namespace KaraokeToolbox
                 TDESProvider.Mode = CipherMode.ECB;
                 ICTransform = TDESProvider.CreateEncryptor();
                 byte[] convBuff;
-                convBuff = Encoding.ASCII.GetBytes(value);
+                convBuff = Encoding.UTF8.GetBytes(value);
                 return Convert.ToBase64String(ICTransform.TransformFinalBlock(convBuff, 0, convBuff.Length));
             }
             catch (Exception ex)
@@ -47,7 +47,7 @@ namespace KaraokeToolbox
                 ICTransform = TDESProvider.CreateDecryptor();
                 byte[] tmpBuff;
                 tmpBuff = Convert.FromBase64String(value);
-                return Encoding.ASCII.GetString(ICTransform.TransformFinalBlock(tmpBuff, 0, tmpBuff.Length));
+                return Encoding.UTF8.GetString(ICTransform.TransformFinalBlock(tmpBuff, 0, tmpBuff.Length));
             }
             catch (Exception ex)
             {

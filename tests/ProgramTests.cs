@@ -12,6 +12,7 @@ namespace KaraokeToolbox.Tests
         {
             Assert.Equal(0, Program.Main(new[] { "/s", "/p", "Main.accde" }));
             Assert.Equal(1, Program.Main(new[] { "/x", "/y" }));
+            Assert.Equal(1, Program.Main(new[] { "/s", "/p" }));
         }
 
         [Fact]

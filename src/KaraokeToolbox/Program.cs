@@ -21,7 +21,7 @@ namespace KaraokeToolbox.KaraokeToolbox
                     myfilepath = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath).ToString() + @"\" + dbName;
                 exitCode = Startup.StartApp(productName, myfilepath, decryptname);
                 }
-                else if (args[0] == "/s" & args[1] == "/p")
+                else if (args.Length > 2 && args[0] == "/s" && args[1] == "/p")
                 {
                     myfilepath = args[2];
                     exitCode = 0;
