@@ -18,7 +18,7 @@ namespace KaraokeToolbox.KaraokeToolbox
                 {
                     string productName = "Karaoke Toolbox";
                     string dbName = "Main.accde";
-                    myfilepath = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath).ToString() + @"\" + dbName;
+                    myfilepath = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) + @"\" + dbName;
                 exitCode = Startup.StartApp(productName, myfilepath, decryptname);
                 }
                 else if (args.Length > 2 && args[0] == "/s" && args[1] == "/p")
