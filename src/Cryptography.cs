@@ -28,7 +28,7 @@ namespace KaraokeToolbox
                 convBuff = Encoding.UTF8.GetBytes(value);
                 return Convert.ToBase64String(ICTransform.TransformFinalBlock(convBuff, 0, convBuff.Length));
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return string.Empty;
             }
@@ -49,7 +49,7 @@ namespace KaraokeToolbox
                 tmpBuff = Convert.FromBase64String(value);
                 return Encoding.UTF8.GetString(ICTransform.TransformFinalBlock(tmpBuff, 0, tmpBuff.Length));
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return string.Empty;
             }
